@@ -1,0 +1,104 @@
+using System;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace BraleRix
+{
+	public partial class frmRingCode
+	{
+		private void frmRingCode_Load(object sender, EventArgs e)
+		{
+			try
+			{
+				cboRingCodes.Items.Clear();
+				cboRingCodes.ResetText();
+				txtCurr.Text = "";
+				string strRing = Conversions.ToString(Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Ralrato Service", writable: false).GetValue("RingCode"));
+				txtCurr.Text = strRing;
+				if (Operators.CompareString(strRing, "Slow", TextCompare: false) == 0)
+				{
+					cboRingCodes.Items.Add("Fast");
+				}
+				else
+				{
+					cboRingCodes.Items.Add("Slow");
+				}
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception ex2 = ex;
+				My.MyProject.Forms.frmCurrVer.AddLine("Error in loading ring codes: " + ex2.Message, 3);
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		private void btnCancel_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		private void btnUpdate_Click(object sender, EventArgs e)
+		{
+			string strRingCode = "";
+			try
+			{
+				if (Operators.ConditionalCompareObjectNotEqual(cboRingCodes.SelectedItem, "", TextCompare: false))
+				{
+					strRingCode = Conversions.ToString(cboRingCodes.SelectedItem);
+				}
+				else
+				{
+					if (Operators.CompareString(cboRingCodes.Text, "", TextCompare: false) == 0)
+					{
+						return;
+					}
+					strRingCode = cboRingCodes.Text;
+				}
+				Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software", writable: true);
+				key.CreateSubKey("Ralrato\\Ralrato Service");
+				key.Close();
+				Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Ralrato Service", writable: true).SetValue("RingCode", strRingCode);
+				try
+				{
+					Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Ralrato Reporting", writable: true).SetValue("RingCode", strRingCode);
+				}
+				catch (Exception ex)
+				{
+					ProjectData.SetProjectError(ex);
+					Exception ex2 = ex;
+					ProjectData.ClearProjectError();
+				}
+				try
+				{
+					Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Warranty Information Reporting", writable: true).SetValue("RingCode", strRingCode);
+				}
+				catch (Exception ex3)
+				{
+					ProjectData.SetProjectError(ex3);
+					Exception ex4 = ex3;
+					ProjectData.ClearProjectError();
+				}
+				try
+				{
+					Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Ralrato Reporting v7", writable: true).SetValue("RingCode", strRingCode);
+				}
+				catch (Exception ex5)
+				{
+					ProjectData.SetProjectError(ex5);
+					Exception ex6 = ex5;
+					ProjectData.ClearProjectError();
+				}
+				Microsoft.VisualBasic.Interaction.MsgBox("Ring Code has been successfully updated", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+				Close();
+			}
+			catch (Exception ex7)
+			{
+				ProjectData.SetProjectError(ex7);
+				Exception ex8 = ex7;
+				BraleRix.My.MyProject.Forms.frmCurrVer.AddLine("Error in Updating RingCode: " + ex8.Message, 3);
+				ProjectData.ClearProjectError();
+			}
+		}
+	}
+}
