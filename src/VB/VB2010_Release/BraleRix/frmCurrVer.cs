@@ -154,11 +154,11 @@ namespace BraleRix
                         sExpiry = "n/a";
                     }
 
-                    if (sRing == "")
+                    if (string.IsNullOrEmpty(sRing))
                         sRing = "n/a";
-                    if (sExpiry == "")
+                    if (string.IsNullOrEmpty(sExpiry))
                         sExpiry = "n/a";
-                    if (sVersion == "")
+                    if (string.IsNullOrEmpty(sVersion))
                         sVersion = "n/a";
                     ProductInfo oProd = default(ProductInfo);
                     oProd.sName = sKeyName;
@@ -388,9 +388,9 @@ namespace BraleRix
             try
             {
                 //Firstly, put it in the origional directory
-                iFound = msLogFileName.LastIndexOf(@"\");
+                iFound = msLogFileName.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
                 sFileTemp = msLogFileName.Substring(0, iFound);
-                sFileTemp = sFileTemp + @"\" + sName;
+                sFileTemp = sFileTemp + System.IO.Path.DirectorySeparatorChar + sName;
                 if (System.IO.File.Exists(sFileTemp))
                 {
                     sName = sFileTemp;
@@ -407,21 +407,21 @@ namespace BraleRix
                     }
                     if (oRegKey != null)
                     {
-                        sName = Conversions.ToString(Operators.ConcatenateObject(oRegKey.GetValue("Local SMS Path", ""), "logs\\" + sName));
+                        sName = Conversions.ToString(Operators.ConcatenateObject(oRegKey.GetValue("Local SMS Path", ""), "logs" + System.IO.Path.DirectorySeparatorChar + sName));
                         //we found it in SMS client
                         if (!System.IO.File.Exists(sName))
                         {
                             sFileTemp1 = "";
                             sFileTemp = My.MyProject.Computer.FileSystem.GetTempFileName();
                             iTempPathLength = sFileTemp.Length;
-                            while (!(sFileTemp1 == @"\" | iTempPathLength == 1))
+                            while (!(sFileTemp1 == System.IO.Path.DirectorySeparatorChar.ToString() | iTempPathLength == 1))
                             {
                                 iTempPathLength = iTempPathLength - 1;
                                 sFileTemp1 = sFileTemp.Substring(iTempPathLength, 1);
                                 iCountChars = iCountChars + 1;
                             }
 
-                            sName = sFileTemp.Remove(iTempPathLength, iCountChars) + @"\" + sName;
+                            sName = sFileTemp.Remove(iTempPathLength, iCountChars) + System.IO.Path.DirectorySeparatorChar + sName;
                             if (!System.IO.File.Exists(sName))
                                 sName = "";
                         }
@@ -429,7 +429,7 @@ namespace BraleRix
                 }
                 AddLine(sName, 1);
                 AddLine("Log location for: " + sName + " found.", 1);
-                if (sName == "")
+                if (!System.IO.File.Exists(sName))
                     sName = "Fail";
                 AddLine(sName, 1);
                 True = sName;
@@ -517,14 +517,14 @@ namespace BraleRix
             int iTempPathLength;
             sFileTemp = My.MyProject.Computer.FileSystem.GetTempFileName();
             iTempPathLength = sFileTemp.Length;
-            while (!(sFileTemp1 == @"\" | iTempPathLength == 1))
+            while (!(sFileTemp1 == System.IO.Path.DirectorySeparatorChar.ToString() | iTempPathLength == 1))
             {
                 iTempPathLength = iTempPathLength - 1;
                 sFileTemp1 = sFileTemp.Substring(iTempPathLength, 1);
                 iCountChars = iCountChars + 1;
             }
 
-            msLogFileName = sFileTemp.Remove(iTempPathLength, iCountChars) + @"\ESSysTray.log";
+            msLogFileName = sFileTemp.Remove(iTempPathLength, iCountChars) + System.IO.Path.DirectorySeparatorChar + "ESSysTray.log";
 
         }
 

@@ -1,0 +1,80 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BraleRix.Tests
+{
+	// Runs the program from its start on a thread of its own, does a job once it is up, then exits
+	// through the tray menu, as a user would.
+	internal static class Ui
+	{
+		public static string LogFile { get { return Path.Combine(Path.GetTempPath(), "ESSysTray.log"); } }
+
+		public static void Start(Action<frmCurrVer> oJob)
+		{
+			Exception oError = null;
+			Thread oThread = new Thread(() =>
+			{
+				Timer oTimer = new Timer { Interval = 100 };
+				oTimer.Tick += (sender, e) =>
+				{
+					oTimer.Dispose();
+					frmCurrVer oForm = My.MyProject.Forms.frmCurrVer;
+					try
+					{
+						oJob(oForm);
+					}
+					catch (Exception ex)
+					{
+						oError = ex;
+					}
+					oForm.mnuExit.PerformClick();
+				};
+				oTimer.Start();
+				My.MyApplication.Main(new string[0]);
+			});
+			oThread.SetApartmentState(ApartmentState.STA);
+			oThread.Start();
+			Assert.True(oThread.Join(60000), "the program did not end");
+			if (oError != null)
+				throw new Exception(oError.Message, oError);
+		}
+
+		// Acts on the first form of that type that shows while the job runs: a dialog or a message box.
+		public static void WhenShown(string sTypeName, Action<Form> oAct)
+		{
+			Timer oTimer = new Timer { Interval = 100 };
+			oTimer.Tick += (sender, e) =>
+			{
+				foreach (Form oForm in Application.OpenForms)
+				{
+					if (oForm.Visible && oForm.GetType().Name == sTypeName)
+					{
+						oTimer.Dispose();
+						oAct(oForm);
+						return;
+					}
+				}
+			};
+			oTimer.Start();
+		}
+
+		// Closes the next message box and hands back its text.
+		public static Func<string> CloseMessageBox()
+		{
+			string sText = null;
+			WhenShown("MessageBoxForm", oBox =>
+			{
+				sText = (string)oBox.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oBox);
+				oBox.Close();
+			});
+			return () => sText;
+		}
+	}
+}
