@@ -21,9 +21,11 @@ namespace Microsoft.VisualBasic
 
 	public static class Interaction
 	{
+		// With no title, the caller's assembly names the box.
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static MsgBoxResult MsgBox(object Prompt, MsgBoxStyle Buttons = MsgBoxStyle.OkOnly, object Title = null)
 		{
-			string sTitle = CompilerServices.Conversions.ToString(Title) ?? Assembly.GetEntryAssembly().GetName().Name;
+			string sTitle = CompilerServices.Conversions.ToString(Title) ?? Assembly.GetCallingAssembly().GetName().Name;
 			return (MsgBoxResult)MessageBox.Show(CompilerServices.Conversions.ToString(Prompt), sTitle, (MessageBoxButtons)Buttons);
 		}
 

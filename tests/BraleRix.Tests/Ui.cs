@@ -65,6 +65,17 @@ namespace BraleRix.Tests
 			oTimer.Start();
 		}
 
+		// Lets the program handle its messages (the window manager's answer, a started program's work) until the condition holds.
+		public static bool WaitUntil(Func<bool> bCondition)
+		{
+			for (int iTry = 0; iTry < 100 && !bCondition(); iTry++)
+			{
+				Application.DoEvents();
+				Thread.Sleep(100);
+			}
+			return bCondition();
+		}
+
 		// Closes the next message box and hands back its text.
 		public static Func<string> CloseMessageBox()
 		{
