@@ -76,11 +76,13 @@ namespace Microsoft.VisualBasic.CompilerServices
 
 	public static class Conversions
 	{
-		// Nothing stays Nothing; a date alone shows as a short date, so that ToDate reads it back.
+		// Nothing stays Nothing, DBNull is no string; a date alone shows as a short date, so that ToDate reads it back.
 		public static string ToString(object Value)
 		{
 			if (Value == null)
 				return null;
+			if (Value is DBNull)
+				throw new InvalidCastException("Conversion from type 'DBNull' to type 'String' is not valid.");
 			if (Value is DateTime)
 			{
 				DateTime dValue = (DateTime)Value;
@@ -108,7 +110,7 @@ namespace Microsoft.VisualBasic.CompilerServices
 			return CompareString(Conversions.ToString(Left), Conversions.ToString(Right), TextCompare) != 0;
 		}
 
-		// With a string or Nothing on either side + joins; numbers add.
+		// With a string, Nothing or DBNull on either side + joins; numbers add.
 		public static object AddObject(object Left, object Right)
 		{
 			if (Left == null || Right == null || Left is string || Right is string || Left is DBNull || Right is DBNull)
@@ -118,7 +120,7 @@ namespace Microsoft.VisualBasic.CompilerServices
 
 		public static object ConcatenateObject(object Left, object Right)
 		{
-			return Conversions.ToString(Left) + Conversions.ToString(Right);
+			return (Left is DBNull ? "" : Conversions.ToString(Left)) + (Right is DBNull ? "" : Conversions.ToString(Right));
 		}
 	}
 }

@@ -64,7 +64,7 @@ namespace BraleRix.Tests
 		}
 
 		[Fact]
-		public void RemoveFromRegistryDeletesTheCurrentRowsProductAndLogsAFailure()
+		public void RemoveFromRegistryDeletesTheCurrentRowsProductAndLogsABlankRowWithoutDeletingAnything()
 		{
 			SetProducts(Service, Reporting);
 			File.Delete(Ui.LogFile);
@@ -81,10 +81,11 @@ namespace BraleRix.Tests
 				Assert.Null(Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Ralrato Reporting"));
 				Assert.Equal(new[] { "ralrato service|7.1|Slow|2027-01-31" }, Rows(oForm));
 
-				Registry.LocalMachine.DeleteSubKeyTree("Software\\Ralrato\\Ralrato Service");
-				oGrid.CurrentCell = oGrid.Rows[0].Cells[0];
+				((System.Data.DataTable)oGrid.DataSource).Rows.Add();
+				oGrid.CurrentCell = oGrid.Rows[1].Cells[0];
 				oForm.mnuRemoveReg.PerformClick();
 			});
+			Assert.NotNull(Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Ralrato Service"));
 			Assert.Contains("<![LOG[Error in deleting from Registry: ", File.ReadAllText(Ui.LogFile));
 		}
 
