@@ -40,6 +40,7 @@ namespace BraleRix.Tests
 				My.MyApplication.Main(new string[0]);
 			});
 			oThread.SetApartmentState(ApartmentState.STA);
+			oThread.IsBackground = true;
 			oThread.Start();
 			Assert.True(oThread.Join(60000), "the program did not end");
 			if (oError != null)
