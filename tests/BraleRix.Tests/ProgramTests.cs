@@ -17,6 +17,7 @@ namespace BraleRix.Tests
 			Ui.Start(oForm =>
 			{
 				oForm.mnuCheckNow.PerformClick();
+				Ui.WaitUntil(() => File.Exists(PelviVanLog));
 				oForm.mnuImportLK.PerformClick();
 			});
 		}
