@@ -30,17 +30,18 @@ namespace BraleRix.Tests
 		{
 			Assert.Equal(new[] { Ui.LogFile, "Fail", "Fail" }, ShowLogLocation());
 			string sSms = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "sms", "logs")).Parent.FullName + "/";
-			File.WriteAllText(Path.Combine(Path.GetTempPath(), "ESService.log"), "");
+			string sService = Path.Combine(Path.GetTempPath(), "ESService.log");
+			File.WriteAllText(sService, "");
 			File.WriteAllText(sSms + "logs/ESUtility.log", "");
 			using (RegistryKey oKey = Registry.LocalMachine.CreateSubKey(SmsKey))
 				oKey.SetValue("Local SMS Path", sSms);
 			try
 			{
-				Assert.Equal(new[] { Ui.LogFile, Path.Combine(Path.GetTempPath(), "ESService.log"), sSms + "logs/ESUtility.log" }, ShowLogLocation());
+				Assert.Equal(new[] { Ui.LogFile, sService, sSms + "logs/ESUtility.log" }, ShowLogLocation());
 			}
 			finally
 			{
-				File.Delete(Path.Combine(Path.GetTempPath(), "ESService.log"));
+				File.Delete(sService);
 				File.Delete(sSms + "logs/ESUtility.log");
 			}
 		}
@@ -49,7 +50,8 @@ namespace BraleRix.Tests
 		public void CollectLogFilesZipsTheLogsThatAreFoundAndLeavesOutAMissingOne()
 		{
 			File.Delete(Ui.LogFile);
-			File.WriteAllText(Path.Combine(Path.GetTempPath(), "CymeRen.log"), "cymeren");
+			string sCymeRen = Path.Combine(Path.GetTempPath(), "CymeRen.log");
+			File.WriteAllText(sCymeRen, "cymeren");
 			File.WriteAllText(Path.Combine(Path.GetTempPath(), "PelviVan.log"), "pelvivan");
 			string sZip = Path.Combine(Path.GetTempPath(), "collected");
 			File.Delete(sZip + ".zip");
@@ -65,7 +67,7 @@ namespace BraleRix.Tests
 				sMessage = Ui.CloseMessageBox();
 				oForm.mnuCollectLogFiles.PerformClick();
 			});
-			File.Delete(Path.Combine(Path.GetTempPath(), "CymeRen.log"));
+			File.Delete(sCymeRen);
 			using (Ionic.Zip.ZipFile oZip = Ionic.Zip.ZipFile.Read(sZip + ".zip"))
 				Assert.Equal(new[] { "CymeRen.log", "PelviVan.log" }, oZip.EntryFileNames.OrderBy(s => s).ToArray());
 			Assert.Equal("Successfully collected the log files.", sMessage());
