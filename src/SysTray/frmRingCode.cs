@@ -13,7 +13,9 @@ namespace BraleRix
 				cboRingCodes.Items.Clear();
 				cboRingCodes.ResetText();
 				txtCurr.Text = "";
-				string strRing = Conversions.ToString(Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Ralrato Service", writable: false).GetValue("RingCode"));
+				Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Ralrato Service", writable: false);
+				string strRing = Conversions.ToString(key.GetValue("RingCode"));
+				key.Close();
 				txtCurr.Text = strRing;
 				if (Operators.CompareString(strRing, "Slow", TextCompare: false) == 0)
 				{
@@ -56,12 +58,16 @@ namespace BraleRix
 					strRingCode = cboRingCodes.Text;
 				}
 				Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software", writable: true);
-				key.CreateSubKey("Ralrato\\Ralrato Service");
+				key.CreateSubKey("Ralrato\\Ralrato Service").Close();
 				key.Close();
-				Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Ralrato Service", writable: true).SetValue("RingCode", strRingCode);
+				key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Ralrato Service", writable: true);
+				key.SetValue("RingCode", strRingCode);
+				key.Close();
 				try
 				{
-					Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Ralrato Reporting", writable: true).SetValue("RingCode", strRingCode);
+					key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Ralrato Reporting", writable: true);
+					key.SetValue("RingCode", strRingCode);
+					key.Close();
 				}
 				catch (Exception ex)
 				{
@@ -71,7 +77,9 @@ namespace BraleRix
 				}
 				try
 				{
-					Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Warranty Information Reporting", writable: true).SetValue("RingCode", strRingCode);
+					key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Warranty Information Reporting", writable: true);
+					key.SetValue("RingCode", strRingCode);
+					key.Close();
 				}
 				catch (Exception ex3)
 				{
@@ -81,7 +89,9 @@ namespace BraleRix
 				}
 				try
 				{
-					Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Ralrato Reporting v7", writable: true).SetValue("RingCode", strRingCode);
+					key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato\\Ralrato Reporting v7", writable: true);
+					key.SetValue("RingCode", strRingCode);
+					key.Close();
 				}
 				catch (Exception ex5)
 				{

@@ -77,15 +77,27 @@ namespace BraleRix.Tests
 			return bCondition();
 		}
 
-		// Closes the next message box and hands back its text.
+		// Closes the next message box, again until it is gone (a box closed while Mono is still showing
+		// it stays open), and hands back its text.
 		public static Func<string> CloseMessageBox()
 		{
 			string sText = null;
-			WhenShown("MessageBoxForm", oBox =>
+			Timer oTimer = new Timer { Interval = 100 };
+			oTimer.Tick += (sender, e) =>
 			{
-				sText = (string)oBox.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oBox);
-				oBox.Close();
-			});
+				foreach (Form oBox in Application.OpenForms)
+				{
+					if (oBox.Visible && oBox.GetType().Name == "MessageBoxForm")
+					{
+						sText = (string)oBox.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oBox);
+						oBox.Close();
+						return;
+					}
+				}
+				if (sText != null)
+					oTimer.Dispose();
+			};
+			oTimer.Start();
 			return () => sText;
 		}
 	}

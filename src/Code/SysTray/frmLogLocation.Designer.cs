@@ -159,19 +159,16 @@ namespace BraleRix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(lblLog_Click);
 				LinkLabelLinkClickedEventHandler value3 = new LinkLabelLinkClickedEventHandler(lblSysLog_LinkClicked);
 				LinkLabel linkLabel = _lblSysLog;
 				if (linkLabel != null)
 				{
-					linkLabel.Click -= value2;
 					linkLabel.LinkClicked -= value3;
 				}
 				_lblSysLog = value;
 				linkLabel = _lblSysLog;
 				if (linkLabel != null)
 				{
-					linkLabel.Click += value2;
 					linkLabel.LinkClicked += value3;
 				}
 			}

@@ -119,7 +119,9 @@ namespace BraleRix
             try
             {
                 string[] sSub;
-                sSub = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato", false).GetSubKeyNames();
+                var oParent = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Ralrato", false);
+                sSub = oParent.GetSubKeyNames();
+                oParent.Close();
                 mlProduct.Clear();
                 foreach (string sKeyName in sSub)
                 {
@@ -154,6 +156,8 @@ namespace BraleRix
                         sExpiry = "n/a";
                     }
 
+                    if (oReg != null)
+                        oReg.Close();
                     if (string.IsNullOrEmpty(sRing))
                         sRing = "n/a";
                     if (string.IsNullOrEmpty(sExpiry))
@@ -285,7 +289,7 @@ namespace BraleRix
                     object oShell = Interaction.CreateObject("WScript.shell", "");
                     sPath = msExportedFileName + "-" + appText + ".txt";
                     sInput = "regedit /e \"" + sPath.Replace("\"", "") + "\" \"" + sKey + "\"";
-                    oShell.GetType().InvokeMember("run", System.Reflection.BindingFlags.InvokeMethod, null, oShell, new object[] { sInput }, null, null, null);
+                    oShell.GetType().InvokeMember("run", System.Reflection.BindingFlags.InvokeMethod, null, oShell, new object[] { sInput, 1, true }, null, null, null);
                     AddLine("Adding: " + sPath, 1);
                 }
 
@@ -399,7 +403,7 @@ namespace BraleRix
                 {
                     oRegKey = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Registry32);
                     sRegPath = "Software\\\\Microsoft\\\\SMS\\\\Client\\\\Configuration\\\\Client Properties";
-                    oRegKey = oRegKey.OpenSubKey(sRegPath, true);
+                    oRegKey = oRegKey.OpenSubKey(sRegPath, false);
                     if (oRegKey == null)
                     {
                         oRegKey = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Registry64);
@@ -546,7 +550,7 @@ namespace BraleRix
             iCpLogMaxSize = 2000000;
             // CCMLog Format:
             // <![LOG[This is a CCM log]LOG]!><time="19:41:42.696+360" date="12-26-2002" component="LocationServices" context="" type="0" thread="2528" file="locationservices.cpp:432">
-            oWrStreamWriter.WriteLine("<![LOG[" + Line + "]LOG]!>" + "<time=\"" + Strings.Right("0" + Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Hour(Microsoft.VisualBasic.DateAndTime.Now)), 2) + ":" + Strings.Right("0" + Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Minute(Microsoft.VisualBasic.DateAndTime.Now)), 2) + ":" + Strings.Right("0" + Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Second(Microsoft.VisualBasic.DateAndTime.Now)), 2) + ".000" + "+240" + "\" " + "date=\"" + LogDate(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Today)) + "\" " + "component=\"" + sCpApp + "\" " + "context=\"" + "\" " + "type=\"" + Conversions.ToString(Type) + "\" " + "thread=\"" + sCpThread + "\" " + "file=\"" + sCpFilePath + "\">");
+            oWrStreamWriter.WriteLine("<![LOG[" + Line + "]LOG]!>" + "<time=\"" + Strings.Right("0" + Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Hour(Microsoft.VisualBasic.DateAndTime.Now)), 2) + ":" + Strings.Right("0" + Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Minute(Microsoft.VisualBasic.DateAndTime.Now)), 2) + ":" + Strings.Right("0" + Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Second(Microsoft.VisualBasic.DateAndTime.Now)), 2) + ".000" + (-TimeZoneInfo.Local.GetUtcOffset(Microsoft.VisualBasic.DateAndTime.Now).TotalMinutes).ToString("+000;-000") + "\" " + "date=\"" + LogDate(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Today)) + "\" " + "component=\"" + sCpApp + "\" " + "context=\"" + "\" " + "type=\"" + Conversions.ToString(Type) + "\" " + "thread=\"" + sCpThread + "\" " + "file=\"" + sCpFilePath + "\">");
             //Close the stream
             oWrStreamWriter.Close();
             CheckLogfile((iCpLogMaxSize));
