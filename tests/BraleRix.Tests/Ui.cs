@@ -53,17 +53,25 @@ namespace BraleRix.Tests
 			Timer oTimer = new Timer { Interval = 100 };
 			oTimer.Tick += (sender, e) =>
 			{
-				foreach (Form oForm in Application.OpenForms)
+				Form oForm = Shown(sTypeName);
+				if (oForm != null)
 				{
-					if (oForm.Visible && oForm.GetType().Name == sTypeName)
-					{
-						oTimer.Dispose();
-						oAct(oForm);
-						return;
-					}
+					oTimer.Dispose();
+					oAct(oForm);
 				}
 			};
 			oTimer.Start();
+		}
+
+		// The form of that type that is showing, if any.
+		private static Form Shown(string sTypeName)
+		{
+			foreach (Form oForm in Application.OpenForms)
+			{
+				if (oForm.Visible && oForm.GetType().Name == sTypeName)
+					return oForm;
+			}
+			return null;
 		}
 
 		// Lets the program handle its messages (the window manager's answer, a started program's work) until the condition holds.
@@ -85,16 +93,13 @@ namespace BraleRix.Tests
 			Timer oTimer = new Timer { Interval = 100 };
 			oTimer.Tick += (sender, e) =>
 			{
-				foreach (Form oBox in Application.OpenForms)
+				Form oBox = Shown("MessageBoxForm");
+				if (oBox != null)
 				{
-					if (oBox.Visible && oBox.GetType().Name == "MessageBoxForm")
-					{
-						sText = (string)oBox.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oBox);
-						oBox.Close();
-						return;
-					}
+					sText = (string)oBox.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oBox);
+					oBox.Close();
 				}
-				if (sText != null)
+				else if (sText != null)
 					oTimer.Dispose();
 			};
 			oTimer.Start();
