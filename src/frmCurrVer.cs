@@ -42,7 +42,7 @@ namespace BraleRix
 
         private void CurrVer_Resize(object sender, System.EventArgs e)
         {
-            if ((this.WindowState == System.Windows.Forms.FormWindowState.Minimized))
+            if (this.WindowState == System.Windows.Forms.FormWindowState.Minimized)
             {
                 this.NotifyIcon1.Visible = true;
                 this.Hide();
@@ -55,7 +55,7 @@ namespace BraleRix
 
         private void NotifyIcon1_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if ((e.Button == System.Windows.Forms.MouseButtons.Right))
+            if (e.Button == System.Windows.Forms.MouseButtons.Right)
             {
                 this.NotifyIcon1.ContextMenuStrip = this.oRtClickMenu;
             }
@@ -115,7 +115,7 @@ namespace BraleRix
         private bool ReadRegistry()
         {
             AddLine("Reading Registry", 1);
-            bool True = default(bool);
+            bool bResult = default(bool);
             try
             {
                 string[] sSub;
@@ -172,19 +172,19 @@ namespace BraleRix
                     mlProduct.Add(oProd);
                 }
 
-                True = AddToGrid();
+                bResult = AddToGrid();
             }
             catch (Exception ex)
             {
                 AddLine("Ralrato products are not installed", 1);
-                True = false;
+                bResult = false;
             }
-            return True;
+            return bResult;
         }
 
         private bool AddToGrid()
         {
-            bool True = default(bool);
+            bool bResult = default(bool);
             DataTable oTable = new DataTable("oTable");
             DataColumn oName = new DataColumn();
             DataColumn oVersion = new DataColumn();
@@ -206,14 +206,14 @@ namespace BraleRix
                 dtVersions.DataSource = oTable;
                 dtVersions.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
                 dtVersions.Refresh();
-                True = true;
+                bResult = true;
             }
             catch (Exception ex)
             {
                 AddLine("Error in AddToGrid: " + ex.Message, 3);
-                True = false;
+                bResult = false;
             }
-            return True;
+            return bResult;
         }
 
         private void dtVersions_CellMouseClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
@@ -256,7 +256,6 @@ namespace BraleRix
             if (this.SaveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 msExportedFileName = this.SaveFileDialog1.FileName;
-                msExportedFileName = msExportedFileName;
                 ExportLoggingInfo();
                 AddLine("Completed zipping", 1);
             }
@@ -381,7 +380,7 @@ namespace BraleRix
         }
         public string FindFileLocation(string sName)
         {
-            string True = default(string);
+            string sResult = default(string);
             Microsoft.Win32.RegistryKey oRegKey;
             string sRegPath;
             int iFound;
@@ -436,14 +435,14 @@ namespace BraleRix
                 if (!System.IO.File.Exists(sName))
                     sName = "Fail";
                 AddLine(sName, 1);
-                True = sName;
+                sResult = sName;
             }
             catch (Exception ex)
             {
                 AddLine("Error in looking for " + sName + ex.Message, 3);
-                True = "Fail";
+                sResult = "Fail";
             }
-            return True;
+            return sResult;
         }
 
         private void mnuImportLK_Click(object sender, System.EventArgs e)
@@ -553,7 +552,7 @@ namespace BraleRix
             oWrStreamWriter.WriteLine("<![LOG[" + Line + "]LOG]!>" + "<time=\"" + Strings.Right("0" + Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Hour(Microsoft.VisualBasic.DateAndTime.Now)), 2) + ":" + Strings.Right("0" + Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Minute(Microsoft.VisualBasic.DateAndTime.Now)), 2) + ":" + Strings.Right("0" + Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Second(Microsoft.VisualBasic.DateAndTime.Now)), 2) + ".000" + (-TimeZoneInfo.Local.GetUtcOffset(Microsoft.VisualBasic.DateAndTime.Now).TotalMinutes).ToString("+000;-000") + "\" " + "date=\"" + LogDate(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Today)) + "\" " + "component=\"" + sCpApp + "\" " + "context=\"" + "\" " + "type=\"" + Conversions.ToString(Type) + "\" " + "thread=\"" + sCpThread + "\" " + "file=\"" + sCpFilePath + "\">");
             //Close the stream
             oWrStreamWriter.Close();
-            CheckLogfile((iCpLogMaxSize));
+            CheckLogfile(iCpLogMaxSize);
         }
 
         private void CheckLogfile(long logsize)
