@@ -7,10 +7,8 @@ namespace BraleRix
 	{
 		private void frmLogLocation_Load(object sender, EventArgs e)
 		{
-			string text = BraleRix.My.MyProject.Forms.frmCurrVer.FindFileLocation("ESService.log");
-			lblServiceLog.Text = text;
-			text = BraleRix.My.MyProject.Forms.frmCurrVer.FindFileLocation("ESUtility.log");
-			lblUtilityLog.Text = text;
+			lblServiceLog.Text = BraleRix.My.MyProject.Forms.frmCurrVer.FindFileLocation("ESService.log");
+			lblUtilityLog.Text = BraleRix.My.MyProject.Forms.frmCurrVer.FindFileLocation("ESUtility.log");
 			lblSysLog.Text = BraleRix.My.MyProject.Forms.frmCurrVer.msLogFileName;
 		}
 

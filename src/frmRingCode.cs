@@ -29,8 +29,7 @@ namespace BraleRix
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				My.MyProject.Forms.frmCurrVer.AddLine("Error in loading ring codes: " + ex2.Message, 3);
+				My.MyProject.Forms.frmCurrVer.AddLine("Error in loading ring codes: " + ex.Message, 3);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -72,7 +71,6 @@ namespace BraleRix
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
 					ProjectData.ClearProjectError();
 				}
 				try
@@ -81,10 +79,9 @@ namespace BraleRix
 					key.SetValue("RingCode", strRingCode);
 					key.Close();
 				}
-				catch (Exception ex3)
+				catch (Exception ex)
 				{
-					ProjectData.SetProjectError(ex3);
-					Exception ex4 = ex3;
+					ProjectData.SetProjectError(ex);
 					ProjectData.ClearProjectError();
 				}
 				try
@@ -93,20 +90,18 @@ namespace BraleRix
 					key.SetValue("RingCode", strRingCode);
 					key.Close();
 				}
-				catch (Exception ex5)
+				catch (Exception ex)
 				{
-					ProjectData.SetProjectError(ex5);
-					Exception ex6 = ex5;
+					ProjectData.SetProjectError(ex);
 					ProjectData.ClearProjectError();
 				}
 				Microsoft.VisualBasic.Interaction.MsgBox("Ring Code has been successfully updated", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				Close();
 			}
-			catch (Exception ex7)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex7);
-				Exception ex8 = ex7;
-				BraleRix.My.MyProject.Forms.frmCurrVer.AddLine("Error in Updating RingCode: " + ex8.Message, 3);
+				ProjectData.SetProjectError(ex);
+				BraleRix.My.MyProject.Forms.frmCurrVer.AddLine("Error in Updating RingCode: " + ex.Message, 3);
 				ProjectData.ClearProjectError();
 			}
 		}
