@@ -159,17 +159,17 @@ namespace BraleRix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				LinkLabelLinkClickedEventHandler value3 = new LinkLabelLinkClickedEventHandler(lblSysLog_LinkClicked);
+				LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(lblSysLog_LinkClicked);
 				LinkLabel linkLabel = _lblSysLog;
 				if (linkLabel != null)
 				{
-					linkLabel.LinkClicked -= value3;
+					linkLabel.LinkClicked -= value2;
 				}
 				_lblSysLog = value;
 				linkLabel = _lblSysLog;
 				if (linkLabel != null)
 				{
-					linkLabel.LinkClicked += value3;
+					linkLabel.LinkClicked += value2;
 				}
 			}
 		}
